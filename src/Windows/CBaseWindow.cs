@@ -11,7 +11,7 @@ namespace EVDARIA.Zalvoto.ControlsBox.Controls.Windows
     public class CBaseWindow : Window
     {
         Grid fGrid = new Grid();
-        Border fBroder = new Border();
+        Border fBorder = new Border();
 
         public CBaseWindow()
         {
@@ -65,13 +65,13 @@ namespace EVDARIA.Zalvoto.ControlsBox.Controls.Windows
             fGrid.Width = this.Width;
             fGrid.Height = this.Height;
             fGrid.Background = Brushes.Transparent;
-            fGrid.Children.Add(fBroder);
-            fBroder.Width = this.Width;
-            fBroder.Height = this.Height;
-            fBroder.Background = Brushes.Blue;
-            fBroder.CornerRadius = new CornerRadius(10, 10, 10, 10);
+            fGrid.Children.Add(fBorder);
+            fBorder.Width = this.Width;
+            fBorder.Height = this.Height;
+            fBorder.Background = Brushes.Blue;
+            fBorder.CornerRadius = new CornerRadius(10, 10, 10, 10);
             Grid gridss = new Grid();
-            fBroder.Child = gridss;
+            fBorder.Child = gridss;
         }
     }
 }
