@@ -70,8 +70,7 @@ namespace EVDARIA.Zalvoto.ControlsBox.Controls.Windows
             fBorder.Height = this.Height;
             fBorder.Background = Brushes.Blue;
             fBorder.CornerRadius = new CornerRadius(10, 10, 10, 10);
-            Grid gridss = new Grid();
-            fBorder.Child = gridss;
+            fBorder.Child = new Grid();
         }
     }
 }
